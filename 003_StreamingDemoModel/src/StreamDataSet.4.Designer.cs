@@ -10,20 +10,11 @@ using System.Diagnostics;
 /// <summary>
 ///Represents a strongly typed in-memory cache of data.
 ///</summary>
-[global::System.Serializable()]
-[DesignerCategoryAttribute("code")]
-[ToolboxItem(true)]
-[XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[XmlRootAttribute("StreamDataSet")]
-[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class StreamDataSet : DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TestRow : DataRow {
             
             
-            private TestDataTable tableTest;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Column211 {
