@@ -7,7 +7,8 @@ namespace Tests
     /// <summary>Starts a program of the repository under Mono, as its users do, and the stand-ins' addresses.</summary>
     internal static class Run
     {
-        public static string Dir => Path.GetDirectoryName(typeof(Run).Assembly.Location);
+        // CodeBase, not Location: xunit runs a shadow copy of Tests.dll, away from the programs beside it.
+        public static string Dir => Path.GetDirectoryName(new Uri(typeof(Run).Assembly.CodeBase).LocalPath);
 
         public static string SqlPort => Environment.GetEnvironmentVariable("SQL_PORT") ?? "14330";
         public static string MongoPort => Environment.GetEnvironmentVariable("MONGO_PORT") ?? "27017";

@@ -249,9 +249,9 @@ namespace Cog
                 // The project-name placeholder is replaced in both file contents and paths, so
                 // template folders and files named with it are renamed to NameSpace.
                 var destFile = file.Replace(ProjectNamePlaceHolder, NameSpace);
-                // Strips the temp root and its leading backslash so the relative path can be
-                // re-rooted under Dest.
-                destFile = Path.Combine(Dest, destFile.Replace(tempPath, string.Empty).Trim(new[] {'\\'}));
+                // Strips the temp root and its leading separator ('\\' on Windows, '/' under Mono)
+                // so the relative path can be re-rooted under Dest.
+                destFile = Path.Combine(Dest, destFile.Replace(tempPath, string.Empty).Trim(new[] {'\\', '/'}));
                 WriteText(destFile, content);
             }
 

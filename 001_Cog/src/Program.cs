@@ -17,14 +17,14 @@ namespace Cog
             // when one is repeated.
             var arguments = ValidArgs.ToDictionary(validArg => validArg, validArg => args.FirstOrDefault(a => a.ToLower().StartsWith(validArg)));
 
-            // Relationship is the only optional argument; filling it here keeps it out of the
-            // missing-argument check below.
-            if (arguments["relationship="] == null) arguments["relationship="] = "true";
+            // Relationship is the only optional argument; filling it here (key included, like a
+            // given argument) keeps it out of the missing-argument check below.
+            if (arguments["relationship="] == null) arguments["relationship="] = "relationship=true";
 
             if (arguments.Any(a => a.Value == null))
             {
                 Console.WriteLine("Generates a data access layer C# project.\r\n");
-                Console.WriteLine("COG namespace=<namespace> schema=<database schema> connection=<connection string> relation=[true/false]\r\n");
+                Console.WriteLine("COG namespace=<namespace> schema=<database schema> connection=<connection string> relationship=[true/false]\r\n");
 
                 foreach (var argument in arguments.Where(argument => argument.Value == null))
                 {
@@ -35,8 +35,7 @@ namespace Cog
             }
 
             // Each value keeps only the text after its "key=" prefix, so "namespace=Foo" becomes
-            // "Foo". A defaulted relationship value of "true" is shorter than its key, so it is
-            // cut at its own length and becomes empty, which later compares unequal to "true".
+            // "Foo".
             arguments = arguments.ToDictionary(v => v.Key, v => v.Value.Substring(v.Value.Length >= v.Key.Length ? v.Key.Length : v.Value.Length));
 
             var builder = new CodeGen(arguments["namespace="], arguments["schema="], arguments["connection="], arguments["dest="], arguments["relationship="].Equals("true"));
