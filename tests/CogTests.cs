@@ -84,6 +84,19 @@ namespace Tests
         }
 
         [Fact]
+        public void MetadataDescribesTablesViewsAndColumns()
+        {
+            var metadata = System.Xml.Linq.XDocument.Parse(_run.Text("Debug/dboMetaData.xml")).Root;
+            Assert.Equal(new[] { "Customer", "Order Line", "Product" }, metadata.Elements("TableInfo").Select(t => (string)t.Element("Table")));
+            Assert.Equal(new[] { "CustomerTotal" }, metadata.Elements("ViewInfo").Select(t => (string)t.Element("Table")));
+            var customerId = metadata.Elements("ColumnInfo").Single(c => (string)c.Element("Table") == "Order Line" && (string)c.Element("Column") == "CustomerId");
+            Assert.Equal(new[] { "false", "true", "Customer", "OrderLine", "orderLine", "customerId", "Int32" },
+                new[] { "IsPrimaryKey", "IsForeignKey", "ParentTable", "Table2", "ManagedTable", "ManagedColumn", "ManagedDataType" }.Select(e => (string)customerId.Element(e)));
+            var id = metadata.Elements("ColumnInfo").Single(c => (string)c.Element("Table") == "Customer" && (string)c.Element("Column") == "Id");
+            Assert.Equal(new[] { "true", "true" }, new[] { "IsPrimaryKey", "IsIdentity" }.Select(e => (string)id.Element(e)));
+        }
+
+        [Fact]
         public void ViewsGetLoadButNotSelectViews()
         {
             var views = _run.Text("N/dboViews.cs");
