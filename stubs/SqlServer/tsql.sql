@@ -34,6 +34,7 @@ CREATE AGGREGATE tsql.count("any") (SFUNC = int8inc_any, STYPE = bigint, FINALFU
 CREATE AGGREGATE tsql.count(*) (SFUNC = int8inc, STYPE = bigint, FINALFUNC = tsql.to_int, INITCOND = '0');
 
 -- Functions (ISNULL is turned into COALESCE by the stand-in).
+CREATE FUNCTION tsql.getdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT localtimestamp';
 CREATE FUNCTION tsql.quotename(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$ SELECT '[' || replace($1, ']', ']]') || ']' $$;
 CREATE FUNCTION tsql.object_id(text) RETURNS integer LANGUAGE sql STABLE
     AS $$ SELECT c.oid::integer FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace,
