@@ -64,6 +64,7 @@ namespace Tests
             foreach (var file in files)
                 Assert.True(File.Exists(Path.Combine(_run.Dest, file)), file);
             Assert.Contains("CREATE PROCEDURE [dbo].[Order Line_Insert]", _run.Text("N/Database/InsertScripts.sql"));
+            Assert.Contains("<xs:selector xpath=\".//OrderLine\" />", _run.Text("N/dboDataSet.xsd")); // "Order Line" keeps its primary key
             Assert.Contains(@"N\Database\LoadByScripts.sql = N\Database\LoadByScripts.sql", _run.Text("NMaster.sln"));
 
             var build = Process.Start(new ProcessStartInfo("xbuild", "\"" + Path.Combine(_run.Dest, "N/N.csproj") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });

@@ -113,12 +113,13 @@ namespace Cog
                         table.Load(ExecuteQuery(query));
 
                         // Matches each primary-key row in ColumnInfo to the loaded column with the
-                        // same name and table name. A table with no key rows gets an empty
+                        // same name and table name (the raw name, since the DataTable is named after
+                        // the spaceless ManagedTable). A table with no key rows gets an empty
                         // PrimaryKey array.
                         var keyColumn = from c1 in CogData.ColumnInfo.Rows.Cast<CogDataSet.ColumnInfoRow>()
                                         from c2 in table.Columns.Cast<DataColumn>()
                                         select new { c1, c2 }
-                                            into a where a.c1.Column == a.c2.ColumnName && a.c1.IsPrimaryKey && a.c1._Table == a.c2.Table.TableName select a.c2;
+                                            into a where a.c1.Column == a.c2.ColumnName && a.c1.IsPrimaryKey && a.c1._Table == tableInfoRow._Table select a.c2;
                         table.PrimaryKey = keyColumn.ToArray();
 
                         _targetDataSet.Tables.Add(table);
