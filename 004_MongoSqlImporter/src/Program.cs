@@ -74,6 +74,8 @@ namespace MongoSqlImporter {
 
 					int p_Left = Console.CursorLeft;
 					int p_Top = Console.CursorTop;
+					// Blanks the previous table's progress, which an empty table never rewrites.
+					Console.Write(string.Empty.PadRight(80));
 
 					// TOP 0 returns only the column schema. Its ordinals index the reader from the
 					// SELECT * below, which uses the same column order.
