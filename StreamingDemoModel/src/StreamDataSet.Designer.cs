@@ -1,1412 +1,2072 @@
+#pragma warning disable 1591
+
 namespace Streaming.Demo.Model {
-        public partial class StreamDataSet : global::System.Data.DataSet  {
-            public partial class TestDataTable : global::System.Data.TypedTableBase<TestRow> {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column38Column {
-                    get {
-                        return this.columnColumn38;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column39Column {
-                    get {
-                        return this.columnColumn39;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column40Column {
-                    get {
-                        return this.columnColumn40;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column41Column {
-                    get {
-                        return this.columnColumn41;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column42Column {
-                    get {
-                        return this.columnColumn42;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column43Column {
-                    get {
-                        return this.columnColumn43;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column44Column {
-                    get {
-                        return this.columnColumn44;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column45Column {
-                    get {
-                        return this.columnColumn45;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column46Column {
-                    get {
-                        return this.columnColumn46;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column47Column {
-                    get {
-                        return this.columnColumn47;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column48Column {
-                    get {
-                        return this.columnColumn48;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column49Column {
-                    get {
-                        return this.columnColumn49;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column50Column {
-                    get {
-                        return this.columnColumn50;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column51Column {
-                    get {
-                        return this.columnColumn51;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column52Column {
-                    get {
-                        return this.columnColumn52;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column53Column {
-                    get {
-                        return this.columnColumn53;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column54Column {
-                    get {
-                        return this.columnColumn54;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column55Column {
-                    get {
-                        return this.columnColumn55;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column56Column {
-                    get {
-                        return this.columnColumn56;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column57Column {
-                    get {
-                        return this.columnColumn57;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column58Column {
-                    get {
-                        return this.columnColumn58;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column59Column {
-                    get {
-                        return this.columnColumn59;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column60Column {
-                    get {
-                        return this.columnColumn60;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column61Column {
-                    get {
-                        return this.columnColumn61;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column62Column {
-                    get {
-                        return this.columnColumn62;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column63Column {
-                    get {
-                        return this.columnColumn63;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column64Column {
-                    get {
-                        return this.columnColumn64;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column65Column {
-                    get {
-                        return this.columnColumn65;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column66Column {
-                    get {
-                        return this.columnColumn66;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column67Column {
-                    get {
-                        return this.columnColumn67;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column68Column {
-                    get {
-                        return this.columnColumn68;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column69Column {
-                    get {
-                        return this.columnColumn69;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column70Column {
-                    get {
-                        return this.columnColumn70;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column71Column {
-                    get {
-                        return this.columnColumn71;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column72Column {
-                    get {
-                        return this.columnColumn72;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column73Column {
-                    get {
-                        return this.columnColumn73;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column74Column {
-                    get {
-                        return this.columnColumn74;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column75Column {
-                    get {
-                        return this.columnColumn75;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column76Column {
-                    get {
-                        return this.columnColumn76;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column77Column {
-                    get {
-                        return this.columnColumn77;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column78Column {
-                    get {
-                        return this.columnColumn78;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column79Column {
-                    get {
-                        return this.columnColumn79;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column80Column {
-                    get {
-                        return this.columnColumn80;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column81Column {
-                    get {
-                        return this.columnColumn81;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column82Column {
-                    get {
-                        return this.columnColumn82;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column83Column {
-                    get {
-                        return this.columnColumn83;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column84Column {
-                    get {
-                        return this.columnColumn84;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column85Column {
-                    get {
-                        return this.columnColumn85;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column86Column {
-                    get {
-                        return this.columnColumn86;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column87Column {
-                    get {
-                        return this.columnColumn87;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column88Column {
-                    get {
-                        return this.columnColumn88;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column89Column {
-                    get {
-                        return this.columnColumn89;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column90Column {
-                    get {
-                        return this.columnColumn90;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column91Column {
-                    get {
-                        return this.columnColumn91;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column92Column {
-                    get {
-                        return this.columnColumn92;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column93Column {
-                    get {
-                        return this.columnColumn93;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column94Column {
-                    get {
-                        return this.columnColumn94;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column95Column {
-                    get {
-                        return this.columnColumn95;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column96Column {
-                    get {
-                        return this.columnColumn96;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column97Column {
-                    get {
-                        return this.columnColumn97;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column98Column {
-                    get {
-                        return this.columnColumn98;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column99Column {
-                    get {
-                        return this.columnColumn99;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column100Column {
-                    get {
-                        return this.columnColumn100;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column101Column {
-                    get {
-                        return this.columnColumn101;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column102Column {
-                    get {
-                        return this.columnColumn102;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column103Column {
-                    get {
-                        return this.columnColumn103;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column104Column {
-                    get {
-                        return this.columnColumn104;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column105Column {
-                    get {
-                        return this.columnColumn105;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column106Column {
-                    get {
-                        return this.columnColumn106;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column107Column {
-                    get {
-                        return this.columnColumn107;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column108Column {
-                    get {
-                        return this.columnColumn108;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column109Column {
-                    get {
-                        return this.columnColumn109;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column110Column {
-                    get {
-                        return this.columnColumn110;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column111Column {
-                    get {
-                        return this.columnColumn111;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column112Column {
-                    get {
-                        return this.columnColumn112;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column113Column {
-                    get {
-                        return this.columnColumn113;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column114Column {
-                    get {
-                        return this.columnColumn114;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column115Column {
-                    get {
-                        return this.columnColumn115;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column116Column {
-                    get {
-                        return this.columnColumn116;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column117Column {
-                    get {
-                        return this.columnColumn117;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column118Column {
-                    get {
-                        return this.columnColumn118;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column119Column {
-                    get {
-                        return this.columnColumn119;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column120Column {
-                    get {
-                        return this.columnColumn120;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column121Column {
-                    get {
-                        return this.columnColumn121;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column122Column {
-                    get {
-                        return this.columnColumn122;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column123Column {
-                    get {
-                        return this.columnColumn123;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column124Column {
-                    get {
-                        return this.columnColumn124;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column125Column {
-                    get {
-                        return this.columnColumn125;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column126Column {
-                    get {
-                        return this.columnColumn126;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column127Column {
-                    get {
-                        return this.columnColumn127;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column128Column {
-                    get {
-                        return this.columnColumn128;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column129Column {
-                    get {
-                        return this.columnColumn129;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column130Column {
-                    get {
-                        return this.columnColumn130;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column131Column {
-                    get {
-                        return this.columnColumn131;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column132Column {
-                    get {
-                        return this.columnColumn132;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column133Column {
-                    get {
-                        return this.columnColumn133;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column134Column {
-                    get {
-                        return this.columnColumn134;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column135Column {
-                    get {
-                        return this.columnColumn135;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column136Column {
-                    get {
-                        return this.columnColumn136;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column137Column {
-                    get {
-                        return this.columnColumn137;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column138Column {
-                    get {
-                        return this.columnColumn138;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column139Column {
-                    get {
-                        return this.columnColumn139;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column140Column {
-                    get {
-                        return this.columnColumn140;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column141Column {
-                    get {
-                        return this.columnColumn141;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column142Column {
-                    get {
-                        return this.columnColumn142;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column143Column {
-                    get {
-                        return this.columnColumn143;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column144Column {
-                    get {
-                        return this.columnColumn144;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column145Column {
-                    get {
-                        return this.columnColumn145;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column146Column {
-                    get {
-                        return this.columnColumn146;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column147Column {
-                    get {
-                        return this.columnColumn147;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column148Column {
-                    get {
-                        return this.columnColumn148;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column149Column {
-                    get {
-                        return this.columnColumn149;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column150Column {
-                    get {
-                        return this.columnColumn150;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column151Column {
-                    get {
-                        return this.columnColumn151;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column152Column {
-                    get {
-                        return this.columnColumn152;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column153Column {
-                    get {
-                        return this.columnColumn153;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column154Column {
-                    get {
-                        return this.columnColumn154;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column155Column {
-                    get {
-                        return this.columnColumn155;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column156Column {
-                    get {
-                        return this.columnColumn156;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column157Column {
-                    get {
-                        return this.columnColumn157;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column158Column {
-                    get {
-                        return this.columnColumn158;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column159Column {
-                    get {
-                        return this.columnColumn159;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column160Column {
-                    get {
-                        return this.columnColumn160;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column161Column {
-                    get {
-                        return this.columnColumn161;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column162Column {
-                    get {
-                        return this.columnColumn162;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column163Column {
-                    get {
-                        return this.columnColumn163;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column164Column {
-                    get {
-                        return this.columnColumn164;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column165Column {
-                    get {
-                        return this.columnColumn165;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column166Column {
-                    get {
-                        return this.columnColumn166;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column167Column {
-                    get {
-                        return this.columnColumn167;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column168Column {
-                    get {
-                        return this.columnColumn168;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column169Column {
-                    get {
-                        return this.columnColumn169;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column170Column {
-                    get {
-                        return this.columnColumn170;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column171Column {
-                    get {
-                        return this.columnColumn171;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column172Column {
-                    get {
-                        return this.columnColumn172;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column173Column {
-                    get {
-                        return this.columnColumn173;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column174Column {
-                    get {
-                        return this.columnColumn174;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column175Column {
-                    get {
-                        return this.columnColumn175;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column176Column {
-                    get {
-                        return this.columnColumn176;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column177Column {
-                    get {
-                        return this.columnColumn177;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column178Column {
-                    get {
-                        return this.columnColumn178;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column179Column {
-                    get {
-                        return this.columnColumn179;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column180Column {
-                    get {
-                        return this.columnColumn180;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column181Column {
-                    get {
-                        return this.columnColumn181;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column182Column {
-                    get {
-                        return this.columnColumn182;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column183Column {
-                    get {
-                        return this.columnColumn183;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column184Column {
-                    get {
-                        return this.columnColumn184;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column185Column {
-                    get {
-                        return this.columnColumn185;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column186Column {
-                    get {
-                        return this.columnColumn186;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column187Column {
-                    get {
-                        return this.columnColumn187;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column188Column {
-                    get {
-                        return this.columnColumn188;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column189Column {
-                    get {
-                        return this.columnColumn189;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column190Column {
-                    get {
-                        return this.columnColumn190;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column191Column {
-                    get {
-                        return this.columnColumn191;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column192Column {
-                    get {
-                        return this.columnColumn192;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column193Column {
-                    get {
-                        return this.columnColumn193;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column194Column {
-                    get {
-                        return this.columnColumn194;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column195Column {
-                    get {
-                        return this.columnColumn195;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column196Column {
-                    get {
-                        return this.columnColumn196;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column197Column {
-                    get {
-                        return this.columnColumn197;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column198Column {
-                    get {
-                        return this.columnColumn198;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column199Column {
-                    get {
-                        return this.columnColumn199;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column200Column {
-                    get {
-                        return this.columnColumn200;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column201Column {
-                    get {
-                        return this.columnColumn201;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column202Column {
-                    get {
-                        return this.columnColumn202;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column203Column {
-                    get {
-                        return this.columnColumn203;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column204Column {
-                    get {
-                        return this.columnColumn204;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column205Column {
-                    get {
-                        return this.columnColumn205;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column206Column {
-                    get {
-                        return this.columnColumn206;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column207Column {
-                    get {
-                        return this.columnColumn207;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column208Column {
-                    get {
-                        return this.columnColumn208;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column209Column {
-                    get {
-                        return this.columnColumn209;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column210Column {
-                    get {
-                        return this.columnColumn210;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column211Column {
-                    get {
-                        return this.columnColumn211;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column212Column {
-                    get {
-                        return this.columnColumn212;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column213Column {
-                    get {
-                        return this.columnColumn213;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column214Column {
-                    get {
-                        return this.columnColumn214;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column215Column {
-                    get {
-                        return this.columnColumn215;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column216Column {
-                    get {
-                        return this.columnColumn216;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column217Column {
-                    get {
-                        return this.columnColumn217;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column218Column {
-                    get {
-                        return this.columnColumn218;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column219Column {
-                    get {
-                        return this.columnColumn219;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column220Column {
-                    get {
-                        return this.columnColumn220;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column221Column {
-                    get {
-                        return this.columnColumn221;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column222Column {
-                    get {
-                        return this.columnColumn222;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column223Column {
-                    get {
-                        return this.columnColumn223;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column224Column {
-                    get {
-                        return this.columnColumn224;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column225Column {
-                    get {
-                        return this.columnColumn225;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column226Column {
-                    get {
-                        return this.columnColumn226;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column227Column {
-                    get {
-                        return this.columnColumn227;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column228Column {
-                    get {
-                        return this.columnColumn228;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column229Column {
-                    get {
-                        return this.columnColumn229;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column230Column {
-                    get {
-                        return this.columnColumn230;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column231Column {
-                    get {
-                        return this.columnColumn231;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column232Column {
-                    get {
-                        return this.columnColumn232;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column233Column {
-                    get {
-                        return this.columnColumn233;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column234Column {
-                    get {
-                        return this.columnColumn234;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column235Column {
-                    get {
-                        return this.columnColumn235;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column236Column {
-                    get {
-                        return this.columnColumn236;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column237Column {
-                    get {
-                        return this.columnColumn237;
-                    }
-                }
-
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-                public global::System.Data.DataColumn Column238Column {
-                    get {
-                        return this.columnColumn238;
-                    }
+    
+    
+    public partial class StreamDataSet : global::System.Data.DataSet {
+        
+        private TestDataTable tableTest;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public StreamDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected StreamDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["Test"] != null)) {
+                    base.Tables.Add(new TestDataTable(ds.Tables["Test"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TestDataTable Test {
+            get {
+                return this.tableTest;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            StreamDataSet cln = ((StreamDataSet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["Test"] != null)) {
+                    base.Tables.Add(new TestDataTable(ds.Tables["Test"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableTest = ((TestDataTable)(base.Tables["Test"]));
+            if ((initTable == true)) {
+                if ((this.tableTest != null)) {
+                    this.tableTest.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "StreamDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/StreamDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableTest = new TestDataTable();
+            base.Tables.Add(this.tableTest);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            StreamDataSet ds = new StreamDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                xs.Add(dsSchema);
+            }
+            return type;
+        }
+        
+        public partial class TestDataTable : global::System.Data.TypedTableBase<TestRow> {
+            
+            private global::System.Data.DataColumn columnColumn1;
+            
+            private global::System.Data.DataColumn columnColumn2;
+            
+            private global::System.Data.DataColumn columnColumn3;
+            
+            private global::System.Data.DataColumn columnColumn4;
+            
+            private global::System.Data.DataColumn columnColumn5;
+            
+            private global::System.Data.DataColumn columnColumn6;
+            
+            private global::System.Data.DataColumn columnColumn7;
+            
+            private global::System.Data.DataColumn columnColumn8;
+            
+            private global::System.Data.DataColumn columnColumn9;
+            
+            private global::System.Data.DataColumn columnColumn10;
+            
+            private global::System.Data.DataColumn columnColumn11;
+            
+            private global::System.Data.DataColumn columnColumn12;
+            
+            private global::System.Data.DataColumn columnColumn13;
+            
+            private global::System.Data.DataColumn columnColumn14;
+            
+            private global::System.Data.DataColumn columnColumn15;
+            
+            private global::System.Data.DataColumn columnColumn16;
+            
+            private global::System.Data.DataColumn columnColumn17;
+            
+            private global::System.Data.DataColumn columnColumn18;
+            
+            private global::System.Data.DataColumn columnColumn19;
+            
+            private global::System.Data.DataColumn columnColumn20;
+            
+            private global::System.Data.DataColumn columnColumn21;
+            
+            private global::System.Data.DataColumn columnColumn22;
+            
+            private global::System.Data.DataColumn columnColumn23;
+            
+            private global::System.Data.DataColumn columnColumn24;
+            
+            private global::System.Data.DataColumn columnColumn25;
+            
+            private global::System.Data.DataColumn columnColumn26;
+            
+            private global::System.Data.DataColumn columnColumn27;
+            
+            private global::System.Data.DataColumn columnColumn28;
+            
+            private global::System.Data.DataColumn columnColumn29;
+            
+            private global::System.Data.DataColumn columnColumn30;
+            
+            private global::System.Data.DataColumn columnColumn31;
+            
+            private global::System.Data.DataColumn columnColumn32;
+            
+            private global::System.Data.DataColumn columnColumn33;
+            
+            private global::System.Data.DataColumn columnColumn34;
+            
+            private global::System.Data.DataColumn columnColumn35;
+            
+            private global::System.Data.DataColumn columnColumn36;
+            
+            private global::System.Data.DataColumn columnColumn37;
+            
+            private global::System.Data.DataColumn columnColumn38;
+            
+            private global::System.Data.DataColumn columnColumn39;
+            
+            private global::System.Data.DataColumn columnColumn40;
+            
+            private global::System.Data.DataColumn columnColumn41;
+            
+            private global::System.Data.DataColumn columnColumn42;
+            
+            private global::System.Data.DataColumn columnColumn43;
+            
+            private global::System.Data.DataColumn columnColumn44;
+            
+            private global::System.Data.DataColumn columnColumn45;
+            
+            private global::System.Data.DataColumn columnColumn46;
+            
+            private global::System.Data.DataColumn columnColumn47;
+            
+            private global::System.Data.DataColumn columnColumn48;
+            
+            private global::System.Data.DataColumn columnColumn49;
+            
+            private global::System.Data.DataColumn columnColumn50;
+            
+            private global::System.Data.DataColumn columnColumn51;
+            
+            private global::System.Data.DataColumn columnColumn52;
+            
+            private global::System.Data.DataColumn columnColumn53;
+            
+            private global::System.Data.DataColumn columnColumn54;
+            
+            private global::System.Data.DataColumn columnColumn55;
+            
+            private global::System.Data.DataColumn columnColumn56;
+            
+            private global::System.Data.DataColumn columnColumn57;
+            
+            private global::System.Data.DataColumn columnColumn58;
+            
+            private global::System.Data.DataColumn columnColumn59;
+            
+            private global::System.Data.DataColumn columnColumn60;
+            
+            private global::System.Data.DataColumn columnColumn61;
+            
+            private global::System.Data.DataColumn columnColumn62;
+            
+            private global::System.Data.DataColumn columnColumn63;
+            
+            private global::System.Data.DataColumn columnColumn64;
+            
+            private global::System.Data.DataColumn columnColumn65;
+            
+            private global::System.Data.DataColumn columnColumn66;
+            
+            private global::System.Data.DataColumn columnColumn67;
+            
+            private global::System.Data.DataColumn columnColumn68;
+            
+            private global::System.Data.DataColumn columnColumn69;
+            
+            private global::System.Data.DataColumn columnColumn70;
+            
+            private global::System.Data.DataColumn columnColumn71;
+            
+            private global::System.Data.DataColumn columnColumn72;
+            
+            private global::System.Data.DataColumn columnColumn73;
+            
+            private global::System.Data.DataColumn columnColumn74;
+            
+            private global::System.Data.DataColumn columnColumn75;
+            
+            private global::System.Data.DataColumn columnColumn76;
+            
+            private global::System.Data.DataColumn columnColumn77;
+            
+            private global::System.Data.DataColumn columnColumn78;
+            
+            private global::System.Data.DataColumn columnColumn79;
+            
+            private global::System.Data.DataColumn columnColumn80;
+            
+            private global::System.Data.DataColumn columnColumn81;
+            
+            private global::System.Data.DataColumn columnColumn82;
+            
+            private global::System.Data.DataColumn columnColumn83;
+            
+            private global::System.Data.DataColumn columnColumn84;
+            
+            private global::System.Data.DataColumn columnColumn85;
+            
+            private global::System.Data.DataColumn columnColumn86;
+            
+            private global::System.Data.DataColumn columnColumn87;
+            
+            private global::System.Data.DataColumn columnColumn88;
+            
+            private global::System.Data.DataColumn columnColumn89;
+            
+            private global::System.Data.DataColumn columnColumn90;
+            
+            private global::System.Data.DataColumn columnColumn91;
+            
+            private global::System.Data.DataColumn columnColumn92;
+            
+            private global::System.Data.DataColumn columnColumn93;
+            
+            private global::System.Data.DataColumn columnColumn94;
+            
+            private global::System.Data.DataColumn columnColumn95;
+            
+            private global::System.Data.DataColumn columnColumn96;
+            
+            private global::System.Data.DataColumn columnColumn97;
+            
+            private global::System.Data.DataColumn columnColumn98;
+            
+            private global::System.Data.DataColumn columnColumn99;
+            
+            private global::System.Data.DataColumn columnColumn100;
+            
+            private global::System.Data.DataColumn columnColumn101;
+            
+            private global::System.Data.DataColumn columnColumn102;
+            
+            private global::System.Data.DataColumn columnColumn103;
+            
+            private global::System.Data.DataColumn columnColumn104;
+            
+            private global::System.Data.DataColumn columnColumn105;
+            
+            private global::System.Data.DataColumn columnColumn106;
+            
+            private global::System.Data.DataColumn columnColumn107;
+            
+            private global::System.Data.DataColumn columnColumn108;
+            
+            private global::System.Data.DataColumn columnColumn109;
+            
+            private global::System.Data.DataColumn columnColumn110;
+            
+            private global::System.Data.DataColumn columnColumn111;
+            
+            private global::System.Data.DataColumn columnColumn112;
+            
+            private global::System.Data.DataColumn columnColumn113;
+            
+            private global::System.Data.DataColumn columnColumn114;
+            
+            private global::System.Data.DataColumn columnColumn115;
+            
+            private global::System.Data.DataColumn columnColumn116;
+            
+            private global::System.Data.DataColumn columnColumn117;
+            
+            private global::System.Data.DataColumn columnColumn118;
+            
+            private global::System.Data.DataColumn columnColumn119;
+            
+            private global::System.Data.DataColumn columnColumn120;
+            
+            private global::System.Data.DataColumn columnColumn121;
+            
+            private global::System.Data.DataColumn columnColumn122;
+            
+            private global::System.Data.DataColumn columnColumn123;
+            
+            private global::System.Data.DataColumn columnColumn124;
+            
+            private global::System.Data.DataColumn columnColumn125;
+            
+            private global::System.Data.DataColumn columnColumn126;
+            
+            private global::System.Data.DataColumn columnColumn127;
+            
+            private global::System.Data.DataColumn columnColumn128;
+            
+            private global::System.Data.DataColumn columnColumn129;
+            
+            private global::System.Data.DataColumn columnColumn130;
+            
+            private global::System.Data.DataColumn columnColumn131;
+            
+            private global::System.Data.DataColumn columnColumn132;
+            
+            private global::System.Data.DataColumn columnColumn133;
+            
+            private global::System.Data.DataColumn columnColumn134;
+            
+            private global::System.Data.DataColumn columnColumn135;
+            
+            private global::System.Data.DataColumn columnColumn136;
+            
+            private global::System.Data.DataColumn columnColumn137;
+            
+            private global::System.Data.DataColumn columnColumn138;
+            
+            private global::System.Data.DataColumn columnColumn139;
+            
+            private global::System.Data.DataColumn columnColumn140;
+            
+            private global::System.Data.DataColumn columnColumn141;
+            
+            private global::System.Data.DataColumn columnColumn142;
+            
+            private global::System.Data.DataColumn columnColumn143;
+            
+            private global::System.Data.DataColumn columnColumn144;
+            
+            private global::System.Data.DataColumn columnColumn145;
+            
+            private global::System.Data.DataColumn columnColumn146;
+            
+            private global::System.Data.DataColumn columnColumn147;
+            
+            private global::System.Data.DataColumn columnColumn148;
+            
+            private global::System.Data.DataColumn columnColumn149;
+            
+            private global::System.Data.DataColumn columnColumn150;
+            
+            private global::System.Data.DataColumn columnColumn151;
+            
+            private global::System.Data.DataColumn columnColumn152;
+            
+            private global::System.Data.DataColumn columnColumn153;
+            
+            private global::System.Data.DataColumn columnColumn154;
+            
+            private global::System.Data.DataColumn columnColumn155;
+            
+            private global::System.Data.DataColumn columnColumn156;
+            
+            private global::System.Data.DataColumn columnColumn157;
+            
+            private global::System.Data.DataColumn columnColumn158;
+            
+            private global::System.Data.DataColumn columnColumn159;
+            
+            private global::System.Data.DataColumn columnColumn160;
+            
+            private global::System.Data.DataColumn columnColumn161;
+            
+            private global::System.Data.DataColumn columnColumn162;
+            
+            private global::System.Data.DataColumn columnColumn163;
+            
+            private global::System.Data.DataColumn columnColumn164;
+            
+            private global::System.Data.DataColumn columnColumn165;
+            
+            private global::System.Data.DataColumn columnColumn166;
+            
+            private global::System.Data.DataColumn columnColumn167;
+            
+            private global::System.Data.DataColumn columnColumn168;
+            
+            private global::System.Data.DataColumn columnColumn169;
+            
+            private global::System.Data.DataColumn columnColumn170;
+            
+            private global::System.Data.DataColumn columnColumn171;
+            
+            private global::System.Data.DataColumn columnColumn172;
+            
+            private global::System.Data.DataColumn columnColumn173;
+            
+            private global::System.Data.DataColumn columnColumn174;
+            
+            private global::System.Data.DataColumn columnColumn175;
+            
+            private global::System.Data.DataColumn columnColumn176;
+            
+            private global::System.Data.DataColumn columnColumn177;
+            
+            private global::System.Data.DataColumn columnColumn178;
+            
+            private global::System.Data.DataColumn columnColumn179;
+            
+            private global::System.Data.DataColumn columnColumn180;
+            
+            private global::System.Data.DataColumn columnColumn181;
+            
+            private global::System.Data.DataColumn columnColumn182;
+            
+            private global::System.Data.DataColumn columnColumn183;
+            
+            private global::System.Data.DataColumn columnColumn184;
+            
+            private global::System.Data.DataColumn columnColumn185;
+            
+            private global::System.Data.DataColumn columnColumn186;
+            
+            private global::System.Data.DataColumn columnColumn187;
+            
+            private global::System.Data.DataColumn columnColumn188;
+            
+            private global::System.Data.DataColumn columnColumn189;
+            
+            private global::System.Data.DataColumn columnColumn190;
+            
+            private global::System.Data.DataColumn columnColumn191;
+            
+            private global::System.Data.DataColumn columnColumn192;
+            
+            private global::System.Data.DataColumn columnColumn193;
+            
+            private global::System.Data.DataColumn columnColumn194;
+            
+            private global::System.Data.DataColumn columnColumn195;
+            
+            private global::System.Data.DataColumn columnColumn196;
+            
+            private global::System.Data.DataColumn columnColumn197;
+            
+            private global::System.Data.DataColumn columnColumn198;
+            
+            private global::System.Data.DataColumn columnColumn199;
+            
+            private global::System.Data.DataColumn columnColumn200;
+            
+            private global::System.Data.DataColumn columnColumn201;
+            
+            private global::System.Data.DataColumn columnColumn202;
+            
+            private global::System.Data.DataColumn columnColumn203;
+            
+            private global::System.Data.DataColumn columnColumn204;
+            
+            private global::System.Data.DataColumn columnColumn205;
+            
+            private global::System.Data.DataColumn columnColumn206;
+            
+            private global::System.Data.DataColumn columnColumn207;
+            
+            private global::System.Data.DataColumn columnColumn208;
+            
+            private global::System.Data.DataColumn columnColumn209;
+            
+            private global::System.Data.DataColumn columnColumn210;
+            
+            private global::System.Data.DataColumn columnColumn211;
+            
+            private global::System.Data.DataColumn columnColumn212;
+            
+            private global::System.Data.DataColumn columnColumn213;
+            
+            private global::System.Data.DataColumn columnColumn214;
+            
+            private global::System.Data.DataColumn columnColumn215;
+            
+            private global::System.Data.DataColumn columnColumn216;
+            
+            private global::System.Data.DataColumn columnColumn217;
+            
+            private global::System.Data.DataColumn columnColumn218;
+            
+            private global::System.Data.DataColumn columnColumn219;
+            
+            private global::System.Data.DataColumn columnColumn220;
+            
+            private global::System.Data.DataColumn columnColumn221;
+            
+            private global::System.Data.DataColumn columnColumn222;
+            
+            private global::System.Data.DataColumn columnColumn223;
+            
+            private global::System.Data.DataColumn columnColumn224;
+            
+            private global::System.Data.DataColumn columnColumn225;
+            
+            private global::System.Data.DataColumn columnColumn226;
+            
+            private global::System.Data.DataColumn columnColumn227;
+            
+            private global::System.Data.DataColumn columnColumn228;
+            
+            private global::System.Data.DataColumn columnColumn229;
+            
+            private global::System.Data.DataColumn columnColumn230;
+            
+            private global::System.Data.DataColumn columnColumn231;
+            
+            private global::System.Data.DataColumn columnColumn232;
+            
+            private global::System.Data.DataColumn columnColumn233;
+            
+            private global::System.Data.DataColumn columnColumn234;
+            
+            private global::System.Data.DataColumn columnColumn235;
+            
+            private global::System.Data.DataColumn columnColumn236;
+            
+            private global::System.Data.DataColumn columnColumn237;
+            
+            private global::System.Data.DataColumn columnColumn238;
+            
+            private global::System.Data.DataColumn columnColumn239;
+            
+            private global::System.Data.DataColumn columnColumn240;
+            
+            private global::System.Data.DataColumn columnColumn241;
+            
+            private global::System.Data.DataColumn columnColumn242;
+            
+            private global::System.Data.DataColumn columnColumn243;
+            
+            private global::System.Data.DataColumn columnColumn244;
+            
+            private global::System.Data.DataColumn columnColumn245;
+            
+            private global::System.Data.DataColumn columnColumn246;
+            
+            private global::System.Data.DataColumn columnColumn247;
+            
+            private global::System.Data.DataColumn columnColumn248;
+            
+            private global::System.Data.DataColumn columnColumn249;
+            
+            private global::System.Data.DataColumn columnColumn250;
+            
+            private global::System.Data.DataColumn columnColumn251;
+            
+            private global::System.Data.DataColumn columnColumn252;
+            
+            private global::System.Data.DataColumn columnColumn253;
+            
+            private global::System.Data.DataColumn columnColumn254;
+            
+            private global::System.Data.DataColumn columnColumn255;
+            
+            private global::System.Data.DataColumn columnColumn256;
+            
+            private global::System.Data.DataColumn columnColumn257;
+            
+            private global::System.Data.DataColumn columnColumn258;
+            
+            private global::System.Data.DataColumn columnColumn259;
+            
+            private global::System.Data.DataColumn columnColumn260;
+            
+            private global::System.Data.DataColumn columnColumn261;
+            
+            private global::System.Data.DataColumn columnColumn262;
+            
+            private global::System.Data.DataColumn columnColumn263;
+            
+            private global::System.Data.DataColumn columnColumn264;
+            
+            private global::System.Data.DataColumn columnColumn265;
+            
+            private global::System.Data.DataColumn columnColumn266;
+            
+            private global::System.Data.DataColumn columnColumn267;
+            
+            private global::System.Data.DataColumn columnColumn268;
+            
+            private global::System.Data.DataColumn columnColumn269;
+            
+            private global::System.Data.DataColumn columnColumn270;
+            
+            private global::System.Data.DataColumn columnColumn271;
+            
+            private global::System.Data.DataColumn columnColumn272;
+            
+            private global::System.Data.DataColumn columnColumn273;
+            
+            private global::System.Data.DataColumn columnColumn274;
+            
+            private global::System.Data.DataColumn columnColumn275;
+            
+            private global::System.Data.DataColumn columnColumn276;
+            
+            private global::System.Data.DataColumn columnColumn277;
+            
+            private global::System.Data.DataColumn columnColumn278;
+            
+            private global::System.Data.DataColumn columnColumn279;
+            
+            private global::System.Data.DataColumn columnColumn280;
+            
+            private global::System.Data.DataColumn columnColumn281;
+            
+            private global::System.Data.DataColumn columnColumn282;
+            
+            private global::System.Data.DataColumn columnColumn283;
+            
+            private global::System.Data.DataColumn columnColumn284;
+            
+            private global::System.Data.DataColumn columnColumn285;
+            
+            private global::System.Data.DataColumn columnColumn286;
+            
+            private global::System.Data.DataColumn columnColumn287;
+            
+            private global::System.Data.DataColumn columnColumn288;
+            
+            private global::System.Data.DataColumn columnColumn289;
+            
+            private global::System.Data.DataColumn columnColumn290;
+            
+            private global::System.Data.DataColumn columnColumn291;
+            
+            private global::System.Data.DataColumn columnColumn292;
+            
+            private global::System.Data.DataColumn columnColumn293;
+            
+            private global::System.Data.DataColumn columnColumn294;
+            
+            private global::System.Data.DataColumn columnColumn295;
+            
+            private global::System.Data.DataColumn columnColumn296;
+            
+            private global::System.Data.DataColumn columnColumn297;
+            
+            private global::System.Data.DataColumn columnColumn298;
+            
+            private global::System.Data.DataColumn columnColumn299;
+            
+            private global::System.Data.DataColumn columnColumn300;
+            
+            private TestRowChangeEventHandler a;
+            
+            private TestRowChangeEventHandler b;
+            
+            private TestRowChangeEventHandler c;
+            
+            private TestRowChangeEventHandler d;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TestDataTable() {
+                this.TableName = "Test";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TestDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TestDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column1Column {
+                get {
+                    return this.columnColumn1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column2Column {
+                get {
+                    return this.columnColumn2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column3Column {
+                get {
+                    return this.columnColumn3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column4Column {
+                get {
+                    return this.columnColumn4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column5Column {
+                get {
+                    return this.columnColumn5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column6Column {
+                get {
+                    return this.columnColumn6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column7Column {
+                get {
+                    return this.columnColumn7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column8Column {
+                get {
+                    return this.columnColumn8;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column9Column {
+                get {
+                    return this.columnColumn9;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column10Column {
+                get {
+                    return this.columnColumn10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column11Column {
+                get {
+                    return this.columnColumn11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column12Column {
+                get {
+                    return this.columnColumn12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column13Column {
+                get {
+                    return this.columnColumn13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column14Column {
+                get {
+                    return this.columnColumn14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column15Column {
+                get {
+                    return this.columnColumn15;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column16Column {
+                get {
+                    return this.columnColumn16;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column17Column {
+                get {
+                    return this.columnColumn17;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column18Column {
+                get {
+                    return this.columnColumn18;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column19Column {
+                get {
+                    return this.columnColumn19;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column20Column {
+                get {
+                    return this.columnColumn20;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column21Column {
+                get {
+                    return this.columnColumn21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column22Column {
+                get {
+                    return this.columnColumn22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column23Column {
+                get {
+                    return this.columnColumn23;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column24Column {
+                get {
+                    return this.columnColumn24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column25Column {
+                get {
+                    return this.columnColumn25;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column26Column {
+                get {
+                    return this.columnColumn26;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column27Column {
+                get {
+                    return this.columnColumn27;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column28Column {
+                get {
+                    return this.columnColumn28;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column29Column {
+                get {
+                    return this.columnColumn29;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column30Column {
+                get {
+                    return this.columnColumn30;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column31Column {
+                get {
+                    return this.columnColumn31;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column32Column {
+                get {
+                    return this.columnColumn32;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column33Column {
+                get {
+                    return this.columnColumn33;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column34Column {
+                get {
+                    return this.columnColumn34;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column35Column {
+                get {
+                    return this.columnColumn35;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column36Column {
+                get {
+                    return this.columnColumn36;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Column37Column {
+                get {
+                    return this.columnColumn37;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TestRow NewTestRow() {
+                return ((TestRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TestRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TestRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.b != null)) {
+                    this.b(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.a != null)) {
+                    this.a(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.d != null)) {
+                    this.d(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.c != null)) {
+                    this.c(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTestRow(TestRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                StreamDataSet ds = new StreamDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TestDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if ((xs.Contains(dsSchema.TargetNamespace) == false)) {
+                    xs.Add(dsSchema);
+                }
+                return type;
+            }
+        }
+        
+        public partial class TestRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TestRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTest = ((TestDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column1\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column2\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column3\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column4 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column4\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column4Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column5 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column5\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column5Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column6 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column6\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column6Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column7 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column7\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column7Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column8 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column8\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column8Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column9 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column9\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column9Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column10\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column10Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column11 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column11\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column11Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column12 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column12\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column12Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column13 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column13\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column13Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column14 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column14\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column14Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column15 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column15\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column15Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column16 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column16\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column16Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column17 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column17Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column17\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column17Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column18 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column18\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column18Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column19 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column19Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column19\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column19Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column20 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column20\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column20Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column21 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column21\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column21Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column22 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column22\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column22Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column23 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column23Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column23\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column23Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column24 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column24Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column24\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column24Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column25 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column25Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column25\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column25Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column26 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column26Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column26\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column26Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column27 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column27Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column27\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column27Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column28 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column28Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column28\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column28Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column29 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column29Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column29\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column29Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column30 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column30Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column30\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column30Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column31 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column31Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column31\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column31Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column32 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column32Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column32\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column32Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column33 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column33Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column33\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column33Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column34 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column34Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column34\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column34Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column35 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column35Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column35\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column35Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column36 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column36Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column36\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column36Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column37 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column37Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column37\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column37Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column38 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column38Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column38\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column38Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column39 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column39Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column39\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column39Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column40 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column40Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column40\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column40Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column41 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column41Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column41\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column41Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column42 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column42Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column42\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column42Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column43 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column43Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column43\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column43Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column44 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column44Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column44\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column44Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column45 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column45Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column45\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column45Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column46 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column46Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column46\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column46Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column47 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column47Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column47\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column47Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column48 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column48Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column48\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column48Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column49 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column49Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column49\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column49Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column50 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column50Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column50\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column50Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column51 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column51Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column51\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column51Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column52 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column52Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column52\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column52Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column53 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column53Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column53\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column53Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column54 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column54Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column54\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column54Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column55 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column55Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column55\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column55Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column56 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column56Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column56\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column56Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column57 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column57Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column57\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column57Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column58 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column58Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column58\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column58Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column59 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column59Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column59\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column59Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Column60 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTest.Column60Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Column60\' in table \'Test\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTest.Column60Column] = value;
                 }
             }
         }
     }
+}
+
+#pragma warning restore 1591
