@@ -776,13 +776,13 @@ namespace Streaming.Demo.Model {
             
             private global::System.Data.DataColumn columnColumn300;
             
-            private TestRowChangeEventHandler a;
+            private TestRowChangeEventHandler testRowChanging;
             
-            private TestRowChangeEventHandler b;
+            private TestRowChangeEventHandler testRowChanged;
             
-            private TestRowChangeEventHandler c;
+            private TestRowChangeEventHandler testRowDeleting;
             
-            private TestRowChangeEventHandler d;
+            private TestRowChangeEventHandler testRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TestDataTable() {
@@ -1091,32 +1091,32 @@ namespace Streaming.Demo.Model {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.b != null)) {
-                    this.b(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                if ((this.testRowChanged != null)) {
+                    this.testRowChanged(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.a != null)) {
-                    this.a(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                if ((this.testRowChanging != null)) {
+                    this.testRowChanging(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.d != null)) {
-                    this.d(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                if ((this.testRowDeleted != null)) {
+                    this.testRowDeleted(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.c != null)) {
-                    this.c(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
+                if ((this.testRowDeleting != null)) {
+                    this.testRowDeleting(this, new TestRowChangeEvent(((TestRow)(e.Row)), e.Action));
                 }
             }
             

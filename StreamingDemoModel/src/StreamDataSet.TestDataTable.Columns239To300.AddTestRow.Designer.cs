@@ -474,44 +474,44 @@ namespace Streaming.Demo.Model {
             public event TestRowChangeEventHandler TestRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.a += value;
+                    this.testRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.a -= value;
+                    this.testRowChanging -= value;
                 }
             }
             
             public event TestRowChangeEventHandler TestRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.b += value;
+                    this.testRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.b -= value;
+                    this.testRowChanged -= value;
                 }
             }
             
             public event TestRowChangeEventHandler TestRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.c += value;
+                    this.testRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.c -= value;
+                    this.testRowDeleting -= value;
                 }
             }
             
             public event TestRowChangeEventHandler TestRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.d += value;
+                    this.testRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.d -= value;
+                    this.testRowDeleted -= value;
                 }
             }
             
