@@ -142,8 +142,8 @@ namespace Cog
         private string GenerateMetadata()
         {
             // ManagedTable must be set before TargetDataSet is first built, since its DataTables
-            // take their names from it. This means these loops have to run before line 143 touches
-            // TargetDataSet.
+            // take their names from it. This means these loops have to run before the ColumnInfo
+            // loop below touches TargetDataSet.
             foreach (CogDataSet.TableInfoRow row in CogData.TableInfo)
             {
                 row.Namespace = NameSpace;
@@ -227,8 +227,6 @@ namespace Cog
             var metadata = GenerateMetadata();
 
             var assembly = Assembly.GetExecutingAssembly();
-
-            var zipResource = assembly.GetManifestResourceStream(_projectTemplate);
 
             Console.WriteLine("Creating project...");
 
