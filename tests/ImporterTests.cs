@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>MongoSqlImporter run as a process against the SQL Server and MongoDB stand-ins (J5-J7).</summary>
+    /// <summary>MongoSqlImporter run as a process against the SQL Server and MongoDB stand-ins.</summary>
     public class ImporterTests
     {
         static string Mongo => "mongodb://127.0.0.1:" + Run.MongoPort;
